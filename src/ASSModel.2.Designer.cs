@@ -140,33 +140,17 @@ namespace AssDAL
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ASSModel", "FK_UpAssignments_Students", "UpAssignments")]
-        public UpAssignments UpAssignments
+        public global::System.Data.Objects.DataClasses.EntityCollection<UpAssignments> UpAssignments
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UpAssignments>("ASSModel.FK_UpAssignments_Students", "UpAssignments").Value;
-            }
-            set
-            {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UpAssignments>("ASSModel.FK_UpAssignments_Students", "UpAssignments").Value = value;
-            }
-        }
-        /// <summary>
-        /// 没有元数据文档可用。
-        /// </summary>
-        [global::System.ComponentModel.BrowsableAttribute(false)]
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<UpAssignments> UpAssignmentsReference
-        {
-            get
-            {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UpAssignments>("ASSModel.FK_UpAssignments_Students", "UpAssignments");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<UpAssignments>("ASSModel.FK_UpAssignments_Students", "UpAssignments");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<UpAssignments>("ASSModel.FK_UpAssignments_Students", "UpAssignments", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<UpAssignments>("ASSModel.FK_UpAssignments_Students", "UpAssignments", value);
                 }
             }
         }
