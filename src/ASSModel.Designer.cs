@@ -5,6 +5,19 @@ using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
+[assembly: EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: EdmRelationshipAttribute("ASSModel", "FK_Assignments_SetCourses", "SetCourses", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(AssDAL.SetCourses), "Assignments", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(AssDAL.Assignments))]
+[assembly: EdmRelationshipAttribute("ASSModel", "FK_SetCourses_Classes", "Classes", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(AssDAL.Classes), "SetCourses", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(AssDAL.SetCourses))]
+[assembly: EdmRelationshipAttribute("ASSModel", "FK_SetCourses_Courses", "Courses", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(AssDAL.Courses), "SetCourses", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(AssDAL.SetCourses))]
+[assembly: EdmRelationshipAttribute("ASSModel", "FK_SetCourses_Teachers", "Teachers", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(AssDAL.Teachers), "SetCourses", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(AssDAL.SetCourses))]
+[assembly: EdmRelationshipAttribute("ASSModel", "FK_Students_Classes", "Classes", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(AssDAL.Classes), "Students", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(AssDAL.Students))]
+[assembly: EdmRelationshipAttribute("ASSModel", "FK_UpAssignments_Assignments", "Assignments", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(AssDAL.Assignments), "UpAssignments", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(AssDAL.UpAssignments))]
+[assembly: EdmRelationshipAttribute("ASSModel", "FK_UpAssignments_Students", "Students", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(AssDAL.Students), "UpAssignments", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(AssDAL.UpAssignments))]
+
+#endregion
+
 namespace AssDAL
 {
     #region Contexts
