@@ -70,13 +70,7 @@ namespace AssDAL.PostgreSql
 
         public override TypeUsage GetStoreType(TypeUsage edmType)
         {
-            switch (((PrimitiveType)edmType.EdmType).PrimitiveTypeKind)
-            {
-                case PrimitiveTypeKind.Int32: return TypeUsage.CreateDefaultTypeUsage(StoreTypeNameToStorePrimitiveType["int4"]);
-                case PrimitiveTypeKind.String: return TypeUsage.CreateDefaultTypeUsage(StoreTypeNameToStorePrimitiveType["varchar"]);
-                case PrimitiveTypeKind.DateTime: return TypeUsage.CreateDefaultTypeUsage(StoreTypeNameToStorePrimitiveType["timestamp"]);
-                default: throw new NotSupportedException("EDM type " + edmType.EdmType.Name);
-            }
+            throw new NotSupportedException("Store type for " + edmType.EdmType.Name);
         }
 
         protected override XmlReader GetDbInformation(string informationType)
