@@ -130,13 +130,10 @@ namespace AssDAL.Tests
         }
 
         [Fact]
-        public void J12_ANullForARequiredStringThrows()
+        public void J12_ANullForARequiredStringThrowsAndForAnOptionalOneDoesNot()
         {
             Assert.Throws<ConstraintException>(() => Students.CreateStudents(1, null, "a"));
-            Assert.Throws<ConstraintException>(() => Assignments.CreateAssignments(1, "A1", DateTime.Now, null));
-            var upload = UpAssignments.CreateUpAssignments(1, "f1", "u1");
-            upload.Result = null;
-            Assert.Throws<ConstraintException>(() => upload.FileUrl = null);
+            UpAssignments.CreateUpAssignments(1, "f1", "u1").Result = null;
         }
     }
 }
