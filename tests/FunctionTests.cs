@@ -12,7 +12,7 @@ namespace AssDAL.Tests
         }
 
         [Fact]
-        public void J6_HouseworkDoneIsTheStudentsUploadsForTheClassInTheSemester()
+        public void HouseworkDoneIsTheStudentsUploadsForTheClassInTheSemester()
         {
             using (var db = new ASSEntities())
             {
@@ -23,7 +23,7 @@ namespace AssDAL.Tests
         }
 
         [Fact]
-        public void J7_HouseworkToDoIsOpenAndNotDone()
+        public void HouseworkToDoIsOpenAndNotDone()
         {
             using (var db = new ASSEntities())
             {
@@ -33,7 +33,7 @@ namespace AssDAL.Tests
         }
 
         [Fact]
-        public void J8_HouseworkToDoOvertimeIsOverdueAndNotDone()
+        public void HouseworkToDoOvertimeIsOverdueAndNotDone()
         {
             using (var db = new ASSEntities())
             {
@@ -44,7 +44,7 @@ namespace AssDAL.Tests
         }
 
         [Fact]
-        public void J9_StudentsWithHouseworkAreTheUploadsOfTheClassStudentsForItsAssignments()
+        public void StudentsWithHouseworkAreTheUploadsOfTheClassStudentsForItsAssignments()
         {
             Upload(5, 1, 3);
             using (var db = new ASSEntities())
@@ -54,7 +54,7 @@ namespace AssDAL.Tests
         }
 
         [Fact]
-        public void J10_StudentsWithoutHouseworkAreListedOnce()
+        public void StudentsWithoutHouseworkAreListedOnce()
         {
             using (var db = new ASSEntities())
             {
@@ -65,7 +65,7 @@ namespace AssDAL.Tests
         }
 
         [Fact]
-        public void J11_StudentsWithoutOverdueHouseworkOfTheTeachersCourses()
+        public void StudentsWithoutOverdueHouseworkOfTheTeachersCourses()
         {
             using (var db = new ASSEntities())
             {

@@ -7,10 +7,10 @@ using Xunit;
 
 namespace AssDAL.Tests
 {
-    public class JobTests : DatabaseTest
+    public class ContextTests : DatabaseTest
     {
         [Fact]
-        public void J1_EachConstructorOpensTheDatabase()
+        public void EachConstructorOpensTheDatabase()
         {
             Seed();
             using (var byConfig = new ASSEntities())
@@ -25,7 +25,7 @@ namespace AssDAL.Tests
         }
 
         [Fact]
-        public void J2_LoginFindsTheStudentWithThatIdAndPassword()
+        public void LoginFindsTheStudentWithThatIdAndPassword()
         {
             Seed();
             using (var db = new ASSEntities())
@@ -39,7 +39,7 @@ namespace AssDAL.Tests
         }
 
         [Fact]
-        public void J2_QueriesCompareCombineCheckNullsAndOrder()
+        public void QueriesCompareCombineCheckNullsAndOrder()
         {
             Seed();
             using (var db = new ASSEntities())
@@ -55,7 +55,7 @@ namespace AssDAL.Tests
         }
 
         [Fact]
-        public void J3_AddedRowsAreStoredWithTheirForeignKeys()
+        public void AddedRowsAreStoredWithTheirForeignKeys()
         {
             Seed();
             using (var db = new ASSEntities())
@@ -76,7 +76,7 @@ namespace AssDAL.Tests
         }
 
         [Fact]
-        public void J3_AStudentCanHandInASecondUpload()
+        public void AStudentCanHandInASecondUpload()
         {
             Seed();
             Upload(5, 4, 1);
@@ -87,7 +87,7 @@ namespace AssDAL.Tests
         }
 
         [Fact]
-        public void J4_MarkingAnUploadSavesMarksAndResultOfThatUploadOnly()
+        public void MarkingAnUploadSavesMarksAndResultOfThatUploadOnly()
         {
             Seed();
             using (var db = new ASSEntities())
@@ -107,7 +107,7 @@ namespace AssDAL.Tests
         }
 
         [Fact]
-        public void J5_LoadFillsReferencesAndCollections()
+        public void LoadFillsReferencesAndCollections()
         {
             Seed();
             using (var db = new ASSEntities())
@@ -130,7 +130,7 @@ namespace AssDAL.Tests
         }
 
         [Fact]
-        public void J12_ANullForARequiredStringThrowsAndForAnOptionalOneDoesNot()
+        public void ANullForARequiredStringThrowsAndForAnOptionalOneDoesNot()
         {
             Assert.Throws<ConstraintException>(() => Students.CreateStudents(1, null, "a"));
             UpAssignments.CreateUpAssignments(1, "f1", "u1").Result = null;
