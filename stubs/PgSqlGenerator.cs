@@ -10,7 +10,8 @@ using Npgsql;
 namespace AssDAL.PostgreSql
 {
     /// <summary>
-    /// Writes PostgreSQL for the command trees that the jobs produce; anything else throws NotSupportedException.
+    /// Writes PostgreSQL for the command trees that the context's queries, saves and function imports produce;
+    /// anything else throws NotSupportedException.
     /// Each relational expression becomes one SELECT whose columns are named by the dotted path of its element
     /// type's properties ("Extent1.StuID" for a join), and a binding's variable name is its subquery's alias.
     /// Constants are sent as parameters.
